@@ -143,9 +143,7 @@ namespace BiometricQlty
                                 txtQ31.Foreground = System.Windows.Media.Brushes.Red;
                             }
                             txtQ3.Visibility = Visibility.Visible;
-                            // Unlike the other rows, Name is also passed through ToString here. A
-                            // null Name on row 2 throws instead of leaving the name box empty.
-                            txtQ3.Text = qltObjList[i].Name.ToString();
+                            txtQ3.Text = qltObjList[i].Name;
                             txtQ31.Visibility = Visibility.Visible;
                             txtQ31.Text = qltObjList[i].value.ToString();
                         }else
