@@ -53,15 +53,12 @@ namespace BiometricQlty
         /// </summary>
         public static  System.Windows.Forms.Integration.ElementHost elementHost = null;
         /// <summary>
-        /// The panel is collapsed at once. The fade-out from 1 to 0 is queued at Render priority to
-        /// run afterwards. The WinForms host is then shrunk to 0 by 0 so that it no longer takes up
+        /// The fade-out from 1 to 0 is queued at Render priority. Once it completes, the panel is
+        /// collapsed and the WinForms host is shrunk to 0 by 0 so that it no longer takes up
         /// room on the form.
         /// </summary>
         private void btnOK_Click(object sender, RoutedEventArgs e)
         {
-            // Collapsed takes the panel out of layout straight away, before the queued fade-out
-            // below starts.
-            this.Visibility = Visibility.Collapsed;
             Storyboard sb = new Storyboard();
             // This mirrors the fade-in: opacity goes from 1 to 0 over 0.6 s on this control. It
             // replaces the hold left behind by the fade-in animation.
@@ -71,13 +68,19 @@ namespace BiometricQlty
             Storyboard.SetTargetProperty(myDoubleAnimation, new PropertyPath(
                                                                 OpacityProperty));
             sb.Children.Add(myDoubleAnimation);
+            sb.Completed += (s, a) =>
+            {
+                // Collapsed takes the panel out of layout only after the fade-out has been seen.
+                this.Visibility = Visibility.Collapsed;
+                // The null check lets the panel be used without a host set. Setting Size changes
+                // only the host's WinForms bounds. The WPF control inside it is not removed or
+                // disposed.
+                if (elementHost != null)
+                    elementHost.Size = new System.Drawing.Size(0, 0);
+            };
             // This is queued the same way as in the constructor, so it starts only after this
             // handler returns.
             Dispatcher.BeginInvoke(new Action(sb.Begin), DispatcherPriority.Render, null);
-            // The null check lets the panel be used without a host set. Setting Size changes only
-            // the host's WinForms bounds. The WPF control inside it is not removed or disposed.
-            if (elementHost != null)
-                elementHost.Size = new System.Drawing.Size(0, 0);
         }
 
         /// <summary>
