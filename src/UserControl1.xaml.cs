@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
 
-using System.Windows.Automation.Peers;
-using System.Windows.Automation.Provider;
 using System.Windows.Forms.Integration;
 using System.Windows.Threading;
 
@@ -51,7 +48,7 @@ namespace BiometricQlty
         /// assign it; if it stays null, OK still hides the panel but leaves the host at its current
         /// size. Whoever sets it last decides which host gets shrunk.
         /// </summary>
-        public static  System.Windows.Forms.Integration.ElementHost elementHost = null;
+        public static ElementHost elementHost = null;
         /// <summary>
         /// The fade-out from 1 to 0 is queued at Render priority. Once it completes, the panel is
         /// collapsed and the WinForms host is shrunk to 0 by 0 so that it no longer takes up
